@@ -1,8 +1,10 @@
+using global::Microsoft.Maui;
 using global::Microsoft.Maui.Controls;
 namespace Syncfusion.Maui.Sliders
 {
 	/// <summary>
-	/// The region fill, stroke and stroke thickness that the range selectors' styles set.
+	/// The region fill, stroke and stroke thickness that the range selectors' styles set,
+	/// and the visual state (Default, Disabled, Hover, Pressed, Dragged) that picks them.
 	/// </summary>
 	public abstract class RangeSelectorBase : ContentView
 	{
@@ -17,6 +19,26 @@ namespace Syncfusion.Maui.Sliders
 		public static readonly BindableProperty ActiveRegionStrokeThicknessProperty = BindableProperty.Create(nameof(ActiveRegionStrokeThickness), typeof(double), typeof(RangeSelectorBase), 0d);
 
 		public static readonly BindableProperty InactiveRegionStrokeThicknessProperty = BindableProperty.Create(nameof(InactiveRegionStrokeThickness), typeof(double), typeof(RangeSelectorBase), 0d);
+
+		bool hovered, pressed, dragged;
+
+		protected RangeSelectorBase()
+		{
+			var pointer = new PointerGestureRecognizer();
+			pointer.PointerEntered += (sender, e) => { hovered = true; ChangeVisualState(); };
+			pointer.PointerExited += (sender, e) => { hovered = false; ChangeVisualState(); };
+			pointer.PointerPressed += (sender, e) => { pressed = true; ChangeVisualState(); };
+			pointer.PointerReleased += (sender, e) => { pressed = false; ChangeVisualState(); };
+			GestureRecognizers.Add(pointer);
+
+			var pan = new PanGestureRecognizer();
+			pan.PanUpdated += (sender, e) =>
+			{
+				dragged = e.StatusType == GestureStatus.Started || e.StatusType == GestureStatus.Running;
+				ChangeVisualState();
+			};
+			GestureRecognizers.Add(pan);
+		}
 
 		public Brush ActiveRegionFill
 		{
@@ -52,6 +74,11 @@ namespace Syncfusion.Maui.Sliders
 		{
 			get => (double)GetValue(InactiveRegionStrokeThicknessProperty);
 			set => SetValue(InactiveRegionStrokeThicknessProperty, value);
+		}
+
+		protected override void ChangeVisualState()
+		{
+			VisualStateManager.GoToState(this, !IsEnabled ? "Disabled" : dragged ? "Dragged" : pressed ? "Pressed" : hovered ? "Hover" : "Default");
 		}
 	}
 }
